@@ -224,7 +224,7 @@ namespace PririZo
 
         private void button4_Click(object sender, RibbonControlEventArgs e)
         {
-           
+            button3_Click(sender, e);
         }
 
         private void button6_Click(object sender, RibbonControlEventArgs e)
@@ -354,7 +354,10 @@ namespace PririZo
 
         private void btnhelp_Click(object sender, RibbonControlEventArgs e)
         {
-
+            System.Windows.Forms.MessageBox.Show("1. Click UserLogin and log in with your user name, password, server IP and server type (sms or smpp).\r\n" +
+                "2. Send SMS sends a text, flash or Unicode message to one or more mobile numbers.\r\n" +
+                "3. Log, Delivery Report and Summary show the messages you sent, their delivery and the month's summary.\r\n" +
+                "4. Credit Details shows the credit allotted, used and left.", Utility.CompanyName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
         }
 
         private void button5_Click(object sender, RibbonControlEventArgs e)

@@ -233,6 +233,7 @@ namespace PririZo
 						}
 						processFlag = 2;
 						totalRecordCount += ds.Tables[0].Rows.Count;
+						toRowIndex = ds1.Tables[0].Rows.Count;
 						backgroundProcessMsg = "success";
 					}
 					else
@@ -462,14 +463,15 @@ namespace PririZo
 				}
 			}catch{}
 			
-			this.thrd = new Thread(new System.Threading.ThreadStart(threadJob));
-			this.thrd.IsBackground = true;
-			this.thrd.Start();
 			showBtnClickFlag = 1;
 			processFlag = 1;
 			RecordIndex = -1;
 			totalRecordCount = 0;
 			this.exportBtn.Visible = false;
+			createService();
+			this.thrd = new Thread(new System.Threading.ThreadStart(threadJob));
+			this.thrd.IsBackground = true;
+			this.thrd.Start();
 		}
         
         public bool PreFilterMessage(ref Message m)

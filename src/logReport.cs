@@ -302,6 +302,7 @@ namespace PririZo
                         }
                         processFlag = 2;
                         totalRecordCount += ds.Tables[0].Rows.Count;
+                        toRowIndex = ds1.Tables[0].Rows.Count;
 
                         backgroundProcessMsg = "success";
                     }
@@ -346,7 +347,7 @@ namespace PririZo
         {
             firstRecordBtn.Enabled = true;
             lastRecordBtn.Enabled = false;
-            // toRowIndex is the bound nextBtn_Click checks; it is set here and in getRecordId.
+            // toRowIndex is the bound nextBtn_Click checks; backgroundProcess keeps it at the row count.
             toRowIndex = ds1.Tables[0].Rows.Count;
 
             RecordId = ds1.Tables[0].Rows.Count;
@@ -595,12 +596,6 @@ namespace PririZo
             }
             catch { }
 
-            // The worker thread starts before processFlag, RecordIndex and totalRecordCount are
-            // reset below, so the worker's first step can see the values left by the previous run.
-            thrd = new System.Threading.Thread(threadJob);
-            thrd.IsBackground = true;
-            thrd.Start();
-
             showBtnClickFlag = 1;
             processFlag = 1;
             RecordIndex = -1;
@@ -610,6 +605,10 @@ namespace PririZo
 
 
             exportBtn.Visible = false;
+            createService();
+            thrd = new System.Threading.Thread(threadJob);
+            thrd.IsBackground = true;
+            thrd.Start();
           
         }
 
