@@ -12,7 +12,6 @@ namespace PririZo
     /// </summary>
     public partial class logReportSMPP : Form
     {
-        DataSet ds = null;
         DataTable dtSource;
         protected string reportName = "LogReport";
 
@@ -47,7 +46,7 @@ namespace PririZo
             }
             if (val != null)
             {
-                ds = new DataSet(reportName);
+                DataSet ds = new DataSet(reportName);
                 ds.ReadXml(new StringReader(val));
                 dtSource = ds.Tables[reportName];
                 dataGridView1.DataSource = dtSource;
