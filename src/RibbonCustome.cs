@@ -235,14 +235,12 @@ namespace PririZo
         
         private void button1_Click(object sender, RibbonControlEventArgs e)
         {
-            deliveryReport f = new deliveryReport();
-
             // Any exception from checking or aborting the thread is swallowed, so the report
             // window still opens.
             try
             {
-                if (f.thrd.IsAlive)
-                    f.thrd.Abort();
+                if (deliveryReport.thrd.IsAlive)
+                    deliveryReport.thrd.Abort();
             }
             catch
             {
@@ -294,11 +292,10 @@ namespace PririZo
 
         private void btndelivery_Click(object sender, RibbonControlEventArgs e)
         {
-            logReport f = new logReport();
             try
             {
-                if (f.thrd.IsAlive)
-                    f.thrd.Abort();
+                if (logReport.thrd.IsAlive)
+                    logReport.thrd.Abort();
             }
             catch
             {
@@ -320,22 +317,20 @@ namespace PririZo
     
         private void btncredit_Click(object sender, RibbonControlEventArgs e)
         {
-            logReport f = new logReport();
             try
             {
-                if (f.thrd.IsAlive)
-                    f.thrd.Abort();
+                if (logReport.thrd.IsAlive)
+                    logReport.thrd.Abort();
             }
             catch
             {
             }
 
             // Both the log and delivery threads are stopped before the credit window is shown.
-            deliveryReport f2 = new deliveryReport();
             try
             {
-                if (f2.thrd.IsAlive)
-                    f2.thrd.Abort();
+                if (deliveryReport.thrd.IsAlive)
+                    deliveryReport.thrd.Abort();
             }
             catch
             {
@@ -364,11 +359,10 @@ namespace PririZo
         {
             // This opens the standard log window whatever the server type, unlike the Log button
             // in the command group.
-            deliveryReport f = new deliveryReport();
             try
             {
-                if (f.thrd.IsAlive)
-                    f.thrd.Abort();
+                if (deliveryReport.thrd.IsAlive)
+                    deliveryReport.thrd.Abort();
             }
             catch
             {

@@ -14,7 +14,7 @@ namespace PririZo
 		public static int RecordId = -1;
 		public static int RecordIndex = -1;
 		public String backgroundProcessMsg="";
-		public Thread thrd;
+		public static Thread thrd;
 		
 		private WebMethods.Service srv = new PririZo.WebMethods.Service();
 		public int totalRecordCount = 0;
@@ -110,9 +110,9 @@ namespace PririZo
 					dt = getDataTable();
 				else
 					setStatus("Completed....." +  backgroundProcessMsg);
+				UpdateStatus(dt);
 				if (processFlag > 0)
-					UpdateStatus(dt);
-				threadJob();
+					threadJob();
 			}
 			else
 			{
@@ -188,7 +188,7 @@ namespace PririZo
 					lastRecordBtn.Visible = false;
 					firstRecordBtn.Visible = false;
 					showBtnClickFlag = 0;
-					dataGridView1.DataSource = "";
+					dataGridView1.DataSource = null;
 					processFlag = -1;
 					MessageBox.Show(backgroundProcessMsg, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
@@ -453,7 +453,7 @@ namespace PririZo
 		private void showBtn_Click(object sender, System.EventArgs e)
 		{
 			DateTime fromDate = fromDtp.Value;
-			date = fromDate.ToString("MM/dd/yyyy");
+			date = fromDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 			backgroundProcessMsg = "";
 			dataGridView1.DataSource = null;
 			try{
@@ -469,9 +469,9 @@ namespace PririZo
 			totalRecordCount = 0;
 			this.exportBtn.Visible = false;
 			createService();
-			this.thrd = new Thread(new System.Threading.ThreadStart(threadJob));
-			this.thrd.IsBackground = true;
-			this.thrd.Start();
+			thrd = new Thread(new System.Threading.ThreadStart(threadJob));
+			thrd.IsBackground = true;
+			thrd.Start();
 		}
         
         public bool PreFilterMessage(ref Message m)

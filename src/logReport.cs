@@ -9,7 +9,7 @@ namespace PririZo
     public partial class logReport : Form
     {
         public string backgroundProcessMsg;
-        public  System.Threading.Thread thrd;
+        public static System.Threading.Thread thrd;
         public static int toRowIndex;
         public static int showBtnClickFlag;
         public static int RecordId = -1;
@@ -93,12 +93,13 @@ namespace PririZo
                 else
                     setStatus("Completed....."+backgroundProcessMsg);
 
-                // processFlag is -1 here when the first fetch failed or returned nothing; the
-                // error message is then shown by the status line instead of the grid.
-                if (processFlag > 0)
-                    UpdateStatus(dt);
+                // processFlag is -1 here when the first fetch failed or returned nothing;
+                // UpdateStatus then hides the paging buttons and shows the error message, and no
+                // further batch is fetched.
+                UpdateStatus(dt);
 
-                threadJob();                
+                if (processFlag > 0)
+                    threadJob();                
             }
             else
             {                
@@ -195,7 +196,7 @@ namespace PririZo
                     lastRecordBtn.Visible = false;
                     firstRecordBtn.Visible = false;
                     showBtnClickFlag = 0;
-                    dataGridView1.DataSource = "";
+                    dataGridView1.DataSource = null;
                     processFlag = -1;
       
                     MessageBox.Show(backgroundProcessMsg, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -578,7 +579,7 @@ namespace PririZo
             
             DateTime fromDate;
             fromDate =fromDtp.Value;
-            date = fromDate.ToString("MM/dd/yyyy");
+            date = fromDate.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
 
             backgroundProcessMsg = "";

@@ -29,7 +29,7 @@ namespace PririZo
         {
             SMPPPluginWSService smppService = new SMPPPluginWSService();
             smppService.Url = "http://" + Utility.serverIp + ":8080/SMPPPluginWS/SMPPPluginWS?wsdl";
-            string date = selectDate.Value.ToString("MM/dd/yyyy");
+            string date = selectDate.Value.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
             string result = "Success";
             String user = RijndaelSimple.Encrypt(Utility.UserName, Utility.key);

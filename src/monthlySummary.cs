@@ -48,6 +48,7 @@ namespace PririZo
             creditTabCount = 0;
             ErrorFlag = 0;
             RecordId = 0;
+            count = 0;
             System.Drawing.Font f1 = new System.Drawing.Font("Verdana", 7.75F, FontStyle.Bold);
             label2.Visible = false;
             fillCreditDetail();
@@ -157,21 +158,22 @@ namespace PririZo
                 string encUser = RijndaelSimple.Encrypt(Utility.UserName, Utility.key);
                 string encPass = RijndaelSimple.Encrypt(Utility.passwd, Utility.key);
 
-                // Table 0 must have at least two columns for the sort, or one ErrorCode column for
-                // the error path. Anything else throws and is reported as a network error.
+                // Table 0 has at least two columns for the sort, or one ErrorCode column for the
+                // error path, which is neither sorted nor counted.
                 ds = srv.getSummaryReport(encUser, encPass, Utility.UserId);
                 dv = ds.Tables[0].DefaultView;
                 // A DataView sort does not reorder Rows, so the table is replaced with a sorted
                 // copy; paging, the total and the export all index Rows and so follow this order,
                 // by the second column.
-                dv.Sort = ds.Tables[0].Columns[1].ColumnName;
+                if (ds.Tables[0].Columns.Count != 1)
+                    dv.Sort = ds.Tables[0].Columns[1].ColumnName;
                 ds.Tables.Clear();
                 ds.Tables.Add(dv.ToTable());
                 if (ds.Tables[0].Rows.Count != 0)
                 {
 
 
-                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds.Tables[0].Rows.Count && ds.Tables[0].Columns.Count != 1; i++)
                     {
                         // The total counts MessageCount across every row, not just the visible
                         // page. A non-numeric value throws and ends up in the catch below.
@@ -191,6 +193,8 @@ namespace PririZo
                             RecordId -= 25;
                             nextBtn.Enabled = false;
                             prevBtn.Enabled = true;
+                            lastRecordBtn.Enabled = true;
+                            firstRecordBtn.Enabled = true;
                         }
                         else
                         {

@@ -173,6 +173,7 @@ namespace PririZo
 
         private void firstRecordBtn_Click(object sender, EventArgs e)
         {
+            if (ds == null) return;
             // To show the very first record 
             
                RecordId = 0;
@@ -186,6 +187,7 @@ namespace PririZo
 
         private void prevBtn_Click(object sender, EventArgs e)
         {
+            if (ds == null) return;
             // To show the previous record
             
                 nextBtn.Enabled = true;
@@ -206,6 +208,7 @@ namespace PririZo
 
         private void nextBtn_Click(object sender, EventArgs e)
         {
+            if (ds == null) return;
             // To show the next record 
 
             
@@ -227,6 +230,7 @@ namespace PririZo
 
         private void lastRecordBtn_Click(object sender, EventArgs e)
         {
+            if (ds == null) return;
             // To show the last record
             RecordId = ds.Tables[0].Rows.Count;
             RecordId -= 25;

@@ -240,6 +240,9 @@ namespace PririZo
         private void arabicMsgtxtBox_TextChanged(object sender, EventArgs e)
         {
             MsgIndicator.Visible = true;
+            // An edit makes the earlier conversion stale, so it must be converted again.
+            unicodetxtBox.Text = "";
+            this.unicodeLen.Text = "Unicode Message Length :";
 
             int len = 0;
             // Arabic mode counts raw characters and relies on MaxLength for the 250 limit.
@@ -263,8 +266,8 @@ namespace PririZo
 
             charIndicator.Text = "No Of Characters :" + len;
             // ConvertToUnicode turns each character into four hex digits, so 70 characters give
-            // 280.
-            int unicodeLen = len * 4;
+            // 280, whatever charCount counted.
+            int unicodeLen = arabicMsgtxtBox.Text.Length * 4;
             // Up to 280 digits is one part, and longer text is billed in parts of 268. For
             // example, 71 characters give 284 digits and 2 parts. Empty text falls through to the
             // else branch and gives 0 parts.

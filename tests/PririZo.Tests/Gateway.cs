@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,7 +29,8 @@ namespace PririZo.Tests
             {
                 "# user name|password|user id|credits allotted",
                 "login|secret|2001|100", "sms|secret|2002|100", "smpp|secret|2003|100", "poor|secret|2004|1",
-                "logs|secret|2005|500", "deliveries|secret|2006|500", "smpplogs|secret|2007|500", "summary|secret|2008|100"
+                "logs|secret|2005|500", "deliveries|secret|2006|500", "smpplogs|secret|2007|500", "summary|secret|2008|100",
+                "ribbon|secret|2009|100"
             });
             server = new GatewayServer(users);
             server.Start(80, 8080);
@@ -80,6 +82,30 @@ namespace PririZo.Tests
                 }
             }
             throw new MissingMethodException(handler);
+        }
+
+        /// <summary>
+        /// Runs the action and closes the first modal window it opens (a message box or a dialog);
+        /// returns that window's type and caption, or null when none opened.
+        /// </summary>
+        public static string Dismissed(Action action)
+        {
+            string opened = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (window != null)
+                {
+                    opened = window.GetType().Name + ":" + window.Text;
+                    timer.Stop();
+                    window.Close();
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return opened;
         }
 
         public static DataTable Grid(Form form)

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -9,13 +11,23 @@ namespace PririZo.Tests
     {
         static string today = DateTime.Now.ToString("MM/dd/yyyy");
 
+        /// <summary>Show Report for the date until the fetch completes; returns the message box it showed, if any.</summary>
+        static string Show(Form report, DateTime date)
+        {
+            Gateway.Find<DateTimePicker>(report, "fromDtp").Value = date;
+            Gateway.Find<Label>(report, "label3").Text = "";
+            return Gateway.Dismissed(() =>
+            {
+                Gateway.Click(report, "showBtn_Click");
+                Gateway.WaitForCompleted(report, "label3");
+            });
+        }
+
         /// <summary>Show Report, then Next until it turns off; returns the last page.</summary>
         static DataTable ShowAndPageToTheEnd(Form report, int pages)
         {
             report.Show();
-            Gateway.Find<Label>(report, "label3").Text = "";
-            Gateway.Click(report, "showBtn_Click");
-            Gateway.WaitForCompleted(report, "label3");
+            Assert.IsNull(Show(report, DateTime.Now));
             Assert.AreEqual(25, Gateway.Grid(report).Rows.Count);
             for (int i = 1; i < pages; i++)
             {
@@ -40,6 +52,10 @@ namespace PririZo.Tests
             Assert.AreEqual(9, int.Parse(last.Rows[9]["id"].ToString()) - int.Parse(last.Rows[0]["id"].ToString()));
             Assert.AreEqual("Text", last.Rows[0]["MessageType"]);
 
+            // A day without messages says so and leaves no paging over the earlier day's rows.
+            Assert.AreEqual("MessageBoxForm:Brimebex", Show(log, new DateTime(2001, 1, 1)));
+            Assert.IsFalse(Gateway.Find<Button>(log, "nextBtn").Visible);
+            Assert.IsNull(Gateway.Grid(log));
             log.Close();
         }
 
@@ -49,8 +65,19 @@ namespace PririZo.Tests
             Gateway.LogIn("deliveries", "secret", "sms");
             Gateway.Send(Gateway.Numbers(59) + ",12345", "Hello");
 
+            // The date goes as MM/dd/yyyy where the culture's separator is not a slash too.
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
             deliveryReport delivery = new deliveryReport();
-            DataTable last = ShowAndPageToTheEnd(delivery, 3);
+            DataTable last;
+            try
+            {
+                last = ShowAndPageToTheEnd(delivery, 3);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.AreEqual(10, last.Rows.Count);
             Assert.AreEqual("Delivered", last.Rows[0]["Status"]);
             Assert.AreEqual("Undelivered", last.Rows[9]["Status"]);
@@ -91,6 +118,12 @@ namespace PririZo.Tests
             Assert.AreEqual("97", Gateway.Find<Label>(summary, "creditLeft").Text);
             Assert.AreEqual(today, Gateway.Grid(summary).Rows[0]["SentDate"]);
 
+            // The service's one-column error table is reported with its error code.
+            Utility.passwd = "wrong";
+            Assert.AreEqual("MessageBoxForm:Brimebex", Gateway.Dismissed(summary.fillReportDetail));
+            StringAssert.StartsWith("Report Detail : Can Not Retrieve Data Service Error: ", Gateway.Find<Label>(summary, "label2").Text);
+            Utility.passwd = "secret";
+
             creditDetails credit = new creditDetails();
             credit.fillCreditDetail();
             Assert.AreEqual("summary", Gateway.Find<Label>(credit, "userLbl").Text);
@@ -106,6 +139,7 @@ namespace PririZo.Tests
             Gateway.Send(Gateway.Numbers(60) + ",12345", "Hello", "flashRadio");
 
             monthlySummarySMPP summary = new monthlySummarySMPP();
+            Gateway.Click(summary, "nextBtn_Click");
             summary.fillCreditDetail();
             Assert.AreEqual("61", Gateway.Find<Label>(summary, "creditUsedLbl").Text);
             Assert.AreEqual("439", Gateway.Find<Label>(summary, "creditLeft").Text);

@@ -1,6 +1,6 @@
 using System;
-using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Office.Tools.Ribbon;
 using NUnit.Framework;
@@ -13,22 +13,23 @@ namespace PririZo.Tests
         static string Opened(RibbonCustome ribbon, string name)
         {
             RibbonButton button = (RibbonButton)typeof(RibbonCustome).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ribbon);
-            string opened = null;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            return Gateway.Dismissed(button.PerformClick);
+        }
+
+        /// <summary>Starts a report's fetch, clicks a ribbon button at once, then lets the fetch run on.</summary>
+        static string StatusAfterOpening(Form report, string button)
+        {
+            report.Show();
+            Gateway.Click(report, "showBtn_Click");
+            Opened(new RibbonCustome(), button);
+            for (int i = 0; i < 50; i++)
             {
-                Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (window != null)
-                {
-                    opened = window.GetType().Name + ":" + window.Text;
-                    timer.Stop();
-                    window.Close();
-                }
-            };
-            timer.Start();
-            button.PerformClick();
-            timer.Stop();
-            return opened;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            string status = Gateway.Find<Label>(report, "label3").Text;
+            report.Close();
+            return status;
         }
 
         [Test]
@@ -48,6 +49,16 @@ namespace PririZo.Tests
             RibbonCustome ribbon = new RibbonCustome();
             Assert.AreEqual("About:About Brimebex", Opened(ribbon, "button2"));
             Assert.AreEqual("MessageBoxForm:Brimebex", Opened(ribbon, "btnhelp"));
+        }
+
+        [Test]
+        public void OpeningAnotherReportStopsTheRunningReportsFetch()
+        {
+            Gateway.LogIn("ribbon", "secret", "sms");
+            Gateway.Send("9876543210", "Hello");
+            StringAssert.DoesNotStartWith("Completed", StatusAfterOpening(new deliveryReport(), "button1"));
+            StringAssert.DoesNotStartWith("Completed", StatusAfterOpening(new logReport(), "btndelivery"));
+            StringAssert.DoesNotStartWith("Completed", StatusAfterOpening(new deliveryReport(), "btncredit"));
         }
     }
 }

@@ -59,6 +59,18 @@ namespace PririZo.Tests
             Assert.AreEqual(2, Utility.UnicodeMessageCount);
             text.Text = new string('a', 135);
             Assert.AreEqual(3, Utility.UnicodeMessageCount);
+            // "[" counts two characters but converts to four hex digits like any other.
+            text.Text = new string('a', 69) + "[";
+            Assert.AreEqual(1, Utility.UnicodeMessageCount);
+
+            // Text edited after Convert must be converted again before it is set as the message.
+            Gateway.Click(unicode, "convertbtn_Click");
+            text.Text += "b";
+            Assert.AreEqual("MessageBoxForm:Brimebex", Gateway.Dismissed(() => Gateway.Click(unicode, "setUnicodeMessage_Click")));
+            Assert.AreEqual("", Utility.UnicodeMessage);
+            Gateway.Click(unicode, "convertbtn_Click");
+            Gateway.Click(unicode, "setUnicodeMessage_Click");
+            StringAssert.EndsWith("005B0062", Utility.UnicodeMessage);
         }
     }
 }
