@@ -346,7 +346,8 @@ namespace PririZo
 				try
 				{
 					//create a stream writer
-					System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath);
+					using (System.IO.StreamWriter sw = new System.IO.StreamWriter(FilePath))
+					{
 					for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
 					{
 						string values = "";
@@ -356,7 +357,7 @@ namespace PririZo
 						}
 						sw.WriteLine(values);
 					}
-					sw.Close();
+					}
 					System.Windows.Forms.MessageBox.Show("File Saved Successfully!!\r\n Please Check " + FilePath, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 				catch (System.Exception ex)

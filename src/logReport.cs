@@ -437,7 +437,8 @@ namespace PririZo
                 string fileName = fd.FileName;
                 try
                 {
-                    StreamWriter sw = new StreamWriter(fileName);
+                    using (StreamWriter sw = new StreamWriter(fileName))
+                    {
                     // Writes data rows only, with no header line, and every line ends with a
                     // trailing comma. Values are written as they are, without quoting.
                     for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
@@ -450,7 +451,7 @@ namespace PririZo
                         }
                         sw.WriteLine(headerVal);
                     }
-                    sw.Close();
+                    }
                 
                     MessageBox.Show("File Saved Successfully!!\r\n Please Check " + fileName, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

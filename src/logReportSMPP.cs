@@ -69,12 +69,13 @@ namespace PririZo
             {
                 try
                 {
-                    StreamWriter file = new StreamWriter(saveDialog.FileName);
+                    using (StreamWriter file = new StreamWriter(saveDialog.FileName))
+                    {
                     foreach (DataRow row in dtSource.Rows)
                     {
                         file.WriteLine(string.Join(",", row.ItemArray) + ",");
                     }
-                    file.Close();
+                    }
                     MessageBox.Show("File Saved Successfully!!\r\n Please Check " + saveDialog.FileName, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception Ex)

@@ -364,7 +364,8 @@ namespace PririZo
                 string fileName = saveFD.FileName;
                 try
                 {
-                    System.IO.StreamWriter strw = new System.IO.StreamWriter(fileName);
+                    using (System.IO.StreamWriter strw = new System.IO.StreamWriter(fileName))
+                    {
 
                     // All rows are exported, not just the current page, in the sorted order. There
                     // is no header line, and every value is followed by a comma, including the
@@ -379,7 +380,7 @@ namespace PririZo
                         strw.WriteLine(str);
 
                     }
-                    strw.Close();
+                    }
                     MessageBox.Show("File Saved Successfully!!\r\n Please Check " + fileName, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }//end of try
                 catch (Exception exerr)

@@ -136,7 +136,8 @@ namespace PririZo
 
                 try
                 {
-                    StreamWriter file = new StreamWriter(fileName);
+                    using (StreamWriter file = new StreamWriter(fileName))
+                    {
 
                     for (int j = 0; j < ds.Tables[0].Rows.Count; j++)
                     {
@@ -147,7 +148,7 @@ namespace PririZo
                         }
                         file.WriteLine(Rec);
                     }
-                    file.Close();
+                    }
                     MessageBox.Show("File Saved Successfully!!" + "\r\n" + " Please Check " + fileName, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception Ex)
