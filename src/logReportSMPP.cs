@@ -71,10 +71,10 @@ namespace PririZo
                 {
                     using (StreamWriter file = new StreamWriter(saveDialog.FileName))
                     {
-                    foreach (DataRow row in dtSource.Rows)
-                    {
-                        file.WriteLine(string.Join(",", row.ItemArray) + ",");
-                    }
+                        foreach (DataRow row in dtSource.Rows)
+                        {
+                            file.WriteLine(string.Join(",", row.ItemArray) + ",");
+                        }
                     }
                     MessageBox.Show("File Saved Successfully!!\r\n Please Check " + saveDialog.FileName, Utility.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
