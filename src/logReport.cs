@@ -252,7 +252,7 @@ namespace PririZo
                                         ds.Tables[0].Rows[i]["MessageType"] = "Unicode";
                                         break;
                                 }
-                                DataRow dr = (DataRow)ds.Tables[0].Rows[i];
+                                DataRow dr = ds.Tables[0].Rows[i];
                                 // Later batches are appended to ds1, which holds every row fetched
                                 // so far; ds only holds the current batch.
                                 ds1.Tables[0].ImportRow(dr);
@@ -309,7 +309,7 @@ namespace PririZo
                     }
                     else
                     {
-                        DataRow dr = (DataRow)ds.Tables[0].Rows[0];
+                        DataRow dr = ds.Tables[0].Rows[0];
                         processFlag = -1;
                         backgroundProcessMsg = "Can Not Retrieve Data Service Error : " + dr["ErrorCode"].ToString();
                     }

@@ -66,7 +66,7 @@ namespace PririZo
             // The proxy is applied only when Utility.proxyFlag is 1.
             if (Utility.proxyFlag == 1)
             {
-                srv.Proxy = (System.Net.IWebProxy)Utility.getProxy();
+                srv.Proxy = Utility.getProxy();
             }
             srv.Url = "http://" + Utility.serverIp + "/excelwebservices/Service.asmx";
         }
