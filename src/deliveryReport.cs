@@ -199,7 +199,7 @@ namespace PririZo
 		{
 			try
 			{
-				DataView dv = new DataView();
+				DataView dv;
 				srv.Url = "http://" + Utility.serverIp + "/excelwebservices/Service.asmx";
 				string userName = PririZo.RijndaelSimple.Encrypt(Utility.UserName, Utility.key);
 				string pass = PririZo.RijndaelSimple.Encrypt(Utility.passwd, Utility.key);
@@ -423,7 +423,7 @@ namespace PririZo
 
 		public int getRecordId(DateTime fromDate, DateTime toDate)
 		{
-			int index = 0, flag1 = 0, flag2 = 0;
+			int index = 0, flag1 = 0;
 			for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
 			{
 				string s1 = ds1.Tables[0].Rows[i]["SentDate"].ToString();
@@ -442,7 +442,6 @@ namespace PririZo
 				if (checkDateDiff(toDate,d2))
 				{
 					deliveryReport.toRowIndex = i + 1;
-					flag2 = 1;
 					break;
 				}
 			}

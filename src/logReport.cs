@@ -218,7 +218,7 @@ namespace PririZo
         {
           try
             {
-            DataView dv = new DataView();
+            DataView dv;
             srv.Url = "http://" + Utility.serverIp + "/excelwebservices/Service.asmx";
 
           string encUser = RijndaelSimple.Encrypt(Utility.UserName, Utility.key);
@@ -540,7 +540,6 @@ namespace PririZo
             int i;
             int recordId = 0;
             int flag = 0;
-            int upper = 0;
             for ( i = 0; i < ds1.Tables[0].Rows.Count; i++)
             {
                 string date = ds1.Tables[0].Rows[i]["SentDate"].ToString();
@@ -562,7 +561,6 @@ namespace PririZo
                 if (checkDateDiff(toDate, dt))
                 {
                     toRowIndex = i+1;
-                    upper = 1;
                     break;
                 }
             }

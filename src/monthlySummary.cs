@@ -146,7 +146,7 @@ namespace PririZo
 
                 RecordId = 0;
                 count = 0;
-                DataView dv = new DataView();
+                DataView dv;
 
                 createService();
 

@@ -60,10 +60,8 @@ namespace PririZo
 
                     double d1 = Convert.ToDouble(creditAllotedLbl.Text);
                     double d2 = Convert.ToDouble(creditLeft.Text);
-                    var diff = d1 - d2;
-                    var result1 = Convert.ToString(diff);
 
-                    creditUsedLbl.Text = result1;
+                    creditUsedLbl.Text = Convert.ToString(d1 - d2);
                 }
                 else
                 {
@@ -166,7 +164,6 @@ namespace PririZo
             creditTabCount = 0;
             ErrorFlag = 0;
             RecordId = 0;
-            Font font = new Font("Verdana", 7.75F, FontStyle.Bold);
             lblDetail.Visible = false;
             fillCreditDetail();
 
