@@ -76,15 +76,15 @@ namespace PririZo
 				DataColumn column = new DataColumn(ds1.Tables[0].Columns[i].ToString());
 				dttemp.Columns.Add(column);
 			}
-			int toRowIndex;
+			int end;
 			if (RecordId < 0)
 				RecordId = 0;
 			if (RecordId + 25 > ds1.Tables[0].Rows.Count)
-				toRowIndex = ds1.Tables[0].Rows.Count;
+				end = ds1.Tables[0].Rows.Count;
 			else
-				toRowIndex = RecordId + 25;
+				end = RecordId + 25;
 
-			for (int i = RecordId; i < toRowIndex; i++)
+			for (int i = RecordId; i < end; i++)
 			{
 				DataRow row = dttemp.NewRow();
 				for (int j = 0; j < ds1.Tables[0].Columns.Count; j++)
@@ -377,26 +377,26 @@ namespace PririZo
 					DataColumn column = new DataColumn(ds1.Tables[0].Columns[i].ToString());
 					dttemp.Columns.Add(column);
 				}
-				int toRowIndex;
+				int end;
 				RecordId = getRecordId(fromDate, toDate);
 				if (RecordId >= 0)
 				{
 					if (showBtnClickFlag == 0)
 					{
 						if (RecordId + 25 > ds1.Tables[0].Rows.Count)
-							toRowIndex = ds1.Tables[0].Rows.Count;
+							end = ds1.Tables[0].Rows.Count;
 						else
-							toRowIndex = RecordId + 25;
+							end = RecordId + 25;
 					}
 					else
 					{
-						toRowIndex = RecordId + 25;
-						if (toRowIndex >= deliveryReport.toRowIndex)
+						end = RecordId + 25;
+						if (end >= toRowIndex)
 						{
-							toRowIndex = deliveryReport.toRowIndex;
+							end = toRowIndex;
 						}
 					}
-					for (int i = RecordId; i < toRowIndex; i++)
+					for (int i = RecordId; i < end; i++)
 					{
 						DataRow row = dttemp.NewRow();
 						for (int j = 0; j < ds1.Tables[0].Columns.Count; j++)

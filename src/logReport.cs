@@ -443,13 +443,13 @@ namespace PririZo
                     // trailing comma. Values are written as they are, without quoting.
                     for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
                     {
-                        string headerVal = null;
+                        string line = null;
                         for (int j = 0; j < ds1.Tables[0].Columns.Count; j++)
                         {
-                            headerVal = headerVal + ds1.Tables[0].Rows[i][j] + ",";
+                            line = line + ds1.Tables[0].Rows[i][j] + ",";
                             
                         }
-                        sw.WriteLine(headerVal);
+                        sw.WriteLine(line);
                     }
                     }
                 

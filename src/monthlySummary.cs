@@ -281,13 +281,13 @@ namespace PririZo
             // For example, Last with 10 rows sets RecordId to -15, which becomes 0 and shows rows
             // 0 to 9. With 30 rows, RecordId 25 shows rows 25 to 29.
             if (RecordId < 0) RecordId = 0;
-            int numRecord;
+            int end;
             if (RecordId + 25 > ds.Tables[0].Rows.Count)
             {
-                numRecord = ds.Tables[0].Rows.Count;
+                end = ds.Tables[0].Rows.Count;
             }
-            else numRecord = RecordId + 25;
-            for (int i = RecordId; i < numRecord; i++)
+            else end = RecordId + 25;
+            for (int i = RecordId; i < end; i++)
             {
                 DataRow tempRow = dt.NewRow();
                 for (int k = 0; k < ds.Tables[0].Columns.Count; k++)

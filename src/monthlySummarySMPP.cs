@@ -80,7 +80,7 @@ namespace PririZo
 
             DataTable dt = new DataTable();            
 
-                int i = 0,rec,j;
+                int i = 0,end,j;
 
                 while (i < ds.Tables[0].Columns.Count)
                 {
@@ -94,15 +94,15 @@ namespace PririZo
                 
                 if(RecordId + 25 <= ds.Tables[0].Rows.Count)
                 {
-                     rec = RecordId + 25;
+                     end = RecordId + 25;
                  }  
                 
                 else
-                    rec = ds.Tables[0].Rows.Count;
+                    end = ds.Tables[0].Rows.Count;
                 
                  j = RecordId;
 
-                while (j < rec)
+                while (j < end)
                 {   
 
                     DataRow row = dt.NewRow();
@@ -126,9 +126,9 @@ namespace PririZo
             SaveFileDialog saveDialog = new SaveFileDialog();
             saveDialog.Title = Utility.CompanyName;
             saveDialog.Filter = "csv files (*.csv)|*.csv";
-            DialogResult folder = saveDialog.ShowDialog();
+            DialogResult result = saveDialog.ShowDialog();
 
-            if (folder == DialogResult.OK)
+            if (result == DialogResult.OK)
             {
                 string fileName = saveDialog.FileName;
 

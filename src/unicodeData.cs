@@ -278,16 +278,16 @@ namespace PririZo
             }
             else
             {
-                int r;
-                int d;
-                d = unicodeLen % 268;
-                r = unicodeLen / 268;
-                if (d != 0)
+                int parts;
+                int remainder;
+                remainder = unicodeLen % 268;
+                parts = unicodeLen / 268;
+                if (remainder != 0)
                 {
-                    r = r + 1;
+                    parts = parts + 1;
                 }
-                MsgIndicator.Text = "Message Count : " + r;
-                Utility.UnicodeMessageCount = r;
+                MsgIndicator.Text = "Message Count : " + parts;
+                Utility.UnicodeMessageCount = parts;
             }
         }
 
